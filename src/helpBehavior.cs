@@ -1,0 +1,28 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+using UnityEngine;
+
+[Serializable]
+public class helpBehavior : MonoBehaviour
+{
+	private mainGame controller;
+
+	public virtual void Start()
+	{
+		controller = (mainGame)(object)GameObject.Find("mainGame").GetComponent(typeof(mainGame));
+	}
+
+	/// <summary>
+	/// Destroy takes effect at the end of the frame, so PlaySolution2 still runs after it.
+	/// </summary>
+	public virtual void HelpRemoved()
+	{
+		Destroy((UnityEngine.Object)((Component)this).gameObject);
+		controller.PlaySolution2();
+	}
+
+	public virtual void Main()
+	{
+	}
+}
