@@ -1,0 +1,68 @@
+// Stand-in for the UnityScript.Lang runtime: the JavaScript-like Array that the scripts keep their
+// lists in, and the enumeration helpers that the decompiled loops call.
+using System.Collections;
+
+namespace UnityScript.Lang
+{
+	public class Array : CollectionBase
+	{
+		public Array(params object[] items)
+		{
+			InnerList.AddRange(items);
+		}
+
+		public static implicit operator Array(System.Array items)
+		{
+			var array = new Array();
+			array.InnerList.AddRange(items);
+			return array;
+		}
+
+		public int length
+		{
+			get { return Count; }
+		}
+
+		/// <summary>As in JavaScript, a set at or past the end grows the list.</summary>
+		public object this[int index]
+		{
+			get { return InnerList[index]; }
+			set
+			{
+				while (index >= Count)
+				{
+					InnerList.Add(null);
+				}
+				InnerList[index] = value;
+			}
+		}
+
+		public void Push(object item)
+		{
+			InnerList.Add(item);
+		}
+
+		public void Sort()
+		{
+			InnerList.Sort();
+		}
+
+		public override string ToString()
+		{
+			return string.Join(",", (object[])InnerList.ToArray());
+		}
+	}
+
+	public static class UnityRuntimeServices
+	{
+		public static IEnumerator GetEnumerator(object collection)
+		{
+			return ((IEnumerable)collection).GetEnumerator();
+		}
+
+		/// <summary>Writes a changed loop value back; the scripts only change reference types, so nothing is written.</summary>
+		public static void Update(IEnumerator enumerator, object newValue)
+		{
+		}
+	}
+}
