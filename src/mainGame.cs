@@ -266,11 +266,11 @@ public class mainGame : MonoBehaviour
         displayLevelNum();
         
         Array myLevel = allLevels.GetLevel(loadingLevel);
-        var colorArray = (Array)myLevel[5];
+        var colorArray = (Array)(System.Array)myLevel[5];
         Camera.main.backgroundColor = (Color)colorArray[0];
 
         var myStars = GameObject.Find("Stars");
-        var solutionArray = (Array)myLevel[4];
+        var solutionArray = (Array)(System.Array)myLevel[4];
         int howManyMoves = solutionArray.length;
         if (PlayerPrefs.HasKey("Level"+loadingLevel)) {
             int bestMoves = PlayerPrefs.GetInt("Level"+loadingLevel);
@@ -348,8 +348,8 @@ public class mainGame : MonoBehaviour
         CreateSavedGoldenCube(myPos);
         blackHolePosition = (int)thisLevel[1];
         CreateSavedBlackHole(blackHolePosition);
-        BLOCKPOSITIONDARRAY = (Array)thisLevel[2];
-        BLOCKTYPEARRAY = (Array)thisLevel[3];
+        BLOCKPOSITIONDARRAY = (Array)(System.Array)thisLevel[2];
+        BLOCKTYPEARRAY = (Array)(System.Array)thisLevel[3];
         // Adding is allowed only for the loop, so stray calls after loading place nothing.
         OkayToAdd = true;
         for (int a = 0; a < BLOCKTYPEARRAY.length; a++) {
@@ -357,12 +357,12 @@ public class mainGame : MonoBehaviour
         }
         OkayToAdd = false;
         if (replaying) {
-            RECORDARRAY = (Array)thisLevel[4];
+            RECORDARRAY = (Array)(System.Array)thisLevel[4];
         }
         creating = false;
         counter = 0;
         GUIcounter.text = counter + " Moves";
-        Array backgroundColor = (Array)thisLevel[5];
+        Array backgroundColor = (Array)(System.Array)thisLevel[5];
         Camera.main.backgroundColor = (Color)backgroundColor[0];
         PlayerPrefs.SetInt("ActiveLevel", loadingLevel);
         if (SOUNDON) {
