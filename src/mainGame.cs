@@ -378,6 +378,8 @@ public class mainGame : MonoBehaviour
         pauseMode = false;
         if (helpObject) {			
             iTween.MoveTo(helpObject, new Hashtable{{"y",-0.7f}, {"time",0.5f}, {"onComplete", "HelpRemoved"}, {"ignoretimescale",true}, {"easetype","easeInQuad"} });
+        } else {
+            PlaySolution2();
         }
     }
 
