@@ -18,7 +18,7 @@ public static class Program
 			{
 				Execute(line);
 			}
-			catch (ArgumentException e)
+			catch (Exception e)
 			{
 				Engine.Print(e.Message);
 			}
