@@ -128,13 +128,12 @@ namespace UnityEngine
 				behaviour.started = true;
 				Invoke(behaviour, "Start");
 			}
-			foreach (var behaviour in mouseDown ? mouseDown.components.OfType<MonoBehaviour>().ToList() : new List<MonoBehaviour>())
+			foreach (var (target, method) in new[] { (mouseDown, "OnMouseDown"), (mouseUp, "OnMouseUp") }.Where(m => m.Item1))
 			{
-				Invoke(behaviour, "OnMouseDown");
-			}
-			foreach (var behaviour in mouseUp ? mouseUp.components.OfType<MonoBehaviour>().ToList() : new List<MonoBehaviour>())
-			{
-				Invoke(behaviour, "OnMouseUp");
+				foreach (var behaviour in target.components.OfType<MonoBehaviour>().ToList())
+				{
+					Invoke(behaviour, method);
+				}
 			}
 			foreach (var behaviour in behaviours.Where(b => b && b.enabled))
 			{

@@ -53,14 +53,20 @@ public class iTween : MonoBehaviour
 		return value == null ? null : Convert.ToSingle(value);
 	}
 
+	/// <summary>Only the coordinates given move; the last step lands exactly on them.</summary>
+	static float Step(float start, float? end, float t, float now)
+	{
+		return end.HasValue ? (t < 1 ? start + (end.Value - start) * t : end.Value) : now;
+	}
+
 	void Update()
 	{
 		elapsed += Time.deltaTime;
 		float t = time > 0 ? Math.Min(elapsed / time, 1) : 1;
 		var position = transform.position;
-		position.x = x.HasValue ? (t < 1 ? from.x + (x.Value - from.x) * t : x.Value) : position.x;
-		position.y = y.HasValue ? (t < 1 ? from.y + (y.Value - from.y) * t : y.Value) : position.y;
-		position.z = z.HasValue ? (t < 1 ? from.z + (z.Value - from.z) * t : z.Value) : position.z;
+		position.x = Step(from.x, x, t, position.x);
+		position.y = Step(from.y, y, t, position.y);
+		position.z = Step(from.z, z, t, position.z);
 		transform.position = position;
 		if (t >= 1)
 		{
