@@ -199,10 +199,8 @@ namespace UnityEngine
 		/// <summary>A touch begins at the centre of the object's GUITexture for one frame, then a frame with no touch.</summary>
 		public static void Tap(string name)
 		{
-			var texture = Named(name).guiTexture;
-			var centre = new Vector2(
-				texture.transform.position.x * Screen.width + texture.pixelInset.x + texture.pixelInset.width / 2,
-				texture.transform.position.y * Screen.height + texture.pixelInset.y + texture.pixelInset.height / 2);
+			var rect = Named(name).guiTexture.ScreenRect;
+			var centre = new Vector2(rect.x + rect.width / 2, rect.y + rect.height / 2);
 			Input.touchesNow = new[] { new Touch(TouchPhase.Began, centre) };
 			Frame();
 			Frame();

@@ -351,13 +351,20 @@ namespace UnityEngine
 			get { return new Rect(); }
 		}
 
-		/// <summary>True where the point, in pixels, lies in the viewport position times the screen size plus the inset.</summary>
+		/// <summary>In pixels: the viewport position times the screen size, plus the inset.</summary>
+		internal Rect ScreenRect
+		{
+			get
+			{
+				var rect = Inset;
+				return new Rect(transform.position.x * Screen.width + rect.x, transform.position.y * Screen.height + rect.y, rect.width, rect.height);
+			}
+		}
+
 		public bool HitTest(Vector3 screenPosition)
 		{
-			var rect = Inset;
-			float left = transform.position.x * Screen.width + rect.x;
-			float bottom = transform.position.y * Screen.height + rect.y;
-			return screenPosition.x >= left && screenPosition.x <= left + rect.width && screenPosition.y >= bottom && screenPosition.y <= bottom + rect.height;
+			var rect = ScreenRect;
+			return screenPosition.x >= rect.x && screenPosition.x <= rect.x + rect.width && screenPosition.y >= rect.y && screenPosition.y <= rect.y + rect.height;
 		}
 	}
 
