@@ -39,7 +39,10 @@ public class gotoQuitTelnevia : MonoBehaviour
 
 	public virtual void DoQuit()
 	{
-		((Component)this).audio.PlayOneShot(clickSound);
+		if (controller.SOUNDON)
+		{
+			((Component)this).audio.PlayOneShot(clickSound);
+		}
 		Application.Quit();
 	}
 

@@ -87,11 +87,11 @@ public class mainGame : MonoBehaviour
 
     /// <summary>
     /// The level cap depends on the edition. Sound defaults to on when nothing is stored. The
-    /// screen never sleeps (timeout 0). The game opens on the pause menu.
+    /// screen never sleeps (timeout -1). The game opens on the pause menu.
     /// </summary>
     public virtual void Start ()
     {
-        var timeout = 0;
+        var timeout = -1;
         if (FullVersion) {
             maxLevels = 202;
         } else {
@@ -651,6 +651,7 @@ public class mainGame : MonoBehaviour
                 }
             }
         }
+        targetBlock = 0;
         // In replay mode each finished move schedules the next step 2 seconds later, which chains
         // Replaying one move at a time.
         if (replaying) {
@@ -661,13 +662,12 @@ public class mainGame : MonoBehaviour
     }
 
     /// <summary>
-    /// Debug view colouring each cell green if free, red if occupied. It stops one short of the
-    /// last cell, like CreateGUIGrid.
+    /// Debug view colouring each cell green if free, red if occupied.
     /// </summary>
     public virtual void DisplayGUI()
     {
         if (GUIARRAY.length < 1) return;
-        for (int i = 0; i < OCCUPIEDARRAY.length - 1; i++) {
+        for (int i = 0; i < OCCUPIEDARRAY.length; i++) {
             if ((int)OCCUPIEDARRAY[i] == 0) {
                 GameObject thisGui = (GameObject)GUIARRAY[i];
                 thisGui.renderer.material = green;
@@ -680,7 +680,7 @@ public class mainGame : MonoBehaviour
     
     public virtual void CreateGUIGrid()
     {
-        for (int i = 0; i < OCCUPIEDARRAY.length - 1; i++) {
+        for (int i = 0; i < OCCUPIEDARRAY.length; i++) {
             var theGui = (GameObject)Instantiate(guiCube, (Vector3)POSITIONSARRAY[i], Quaternion.identity);
             GUIARRAY.Push(theGui);
         }
@@ -731,9 +731,9 @@ public class mainGame : MonoBehaviour
         Vector3 d;
         Vector3 newVector;
         Vector3 thisVector;
-        // Tilt is read only while no finish animation runs (goldenAnimationCounter 0). Once the
-        // cube reaches the hole, input stops.
-        if (goldenAnimationCounter < 1) {
+        // Tilt is read only while no finish animation runs (goldenAnimationCounter 0) and the
+        // pause menu is away. Once the cube reaches the hole, input stops.
+        if (goldenAnimationCounter < 1 && !pauseMode) {
             d = Vector3.zero; 
             Vector3 fixedAcceleration = FixAcceleration(Input.acceleration);
             // iOS and Android report device axes differently, so each maps them to board axes
@@ -971,10 +971,10 @@ public class mainGame : MonoBehaviour
         BITSARRAY.Push(bit3);
         BITSARRAY.Push(bit4);
         theBlock.transform.parent = this.transform;
-        // Blocks are recorded for level export only while a board is being generated. LoadLevel
-        // assigns the saved arrays directly instead.
+        BLOCKSARRAY.Push((object)theBlock);
+        // Positions and types are recorded for level export only while a board is being
+        // generated. LoadLevel assigns the saved arrays directly instead.
         if (creating) {
-            BLOCKSARRAY.Push((object)theBlock);
             BLOCKPOSITIONDARRAY.Push(pos);
             BLOCKTYPEARRAY.Push(bType);
         }
@@ -1364,9 +1364,8 @@ public class mainGame : MonoBehaviour
         for (int ctr = tilesHorizontal - 1; ctr < totalTilesCount; ctr+=tilesHorizontal) {
             OCCUPIEDARRAY[ctr] = 3;
         }
-        // Meant as the top row of the frame; starting at totalTilesCount it also writes index 280,
-        // one past the grid, and stops after 267, so it covers 268..280.
-        for (int ctr = totalTilesCount; ctr > totalTilesCount - tilesHorizontal; ctr--) {
+        // Marks the top row of the frame: indexes 279 down to 266.
+        for (int ctr = totalTilesCount - 1; ctr >= totalTilesCount - tilesHorizontal; ctr--) {
             OCCUPIEDARRAY[ctr] = 3;
         }
         // The frame visuals are built only once per scene; later calls reset only the occupancy

@@ -22,6 +22,7 @@ public class JobTests : GameTest
 		Start();
 		var printed = Run("wait 2");
 		Assert.StartsWith("ad ChartBoostAndroid.init", printed);
+		Assert.Equal(-1, Screen.sleepTimeout);
 		Assert.Contains("sound PlayOneShot scrape", printed);
 		Assert.Contains("text Display: Difficulty: Very Easy\\nTry Smart Scroll Pro, without ads", printed);
 		Assert.Equal("text Counter: LOADING...", Lines(printed).Last());
