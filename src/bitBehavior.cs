@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using Boo.Lang.Runtime;
 using UnityScript.Lang;
 using UnityEngine;
 using Array = UnityScript.Lang.Array;
@@ -29,8 +28,8 @@ public class bitBehavior : MonoBehaviour
 
 	public virtual void Start()
 	{
-		controller = (mainGame)(object)GameObject.Find("mainGame").GetComponent(typeof(mainGame));
-		parentScript = (blockBehavior)(object)((Component)((Component)this).transform.parent).gameObject.GetComponent(typeof(blockBehavior));
+		controller = (mainGame)GameObject.Find("mainGame").GetComponent(typeof(mainGame));
+		parentScript = (blockBehavior)transform.parent.gameObject.GetComponent(typeof(blockBehavior));
 	}
 
 	public virtual void Update()
@@ -41,53 +40,41 @@ public class bitBehavior : MonoBehaviour
 	{
 		controller.isMoving = true;
 		// A cell holding 6 becomes 5 when this tile leaves it. Any other value is cleared to 0.
-		if (RuntimeServices.EqualityOperator(controller.OCCUPIEDARRAY[myPosInArray], 6))
+		if ((int)controller.OCCUPIEDARRAY[myPosInArray] == 6)
 		{
-			controller.OCCUPIEDARRAY[myPosInArray] = (object)5;
+			controller.OCCUPIEDARRAY[myPosInArray] = 5;
 		}
 		else
 		{
-			controller.OCCUPIEDARRAY[myPosInArray] = (object)0;
+			controller.OCCUPIEDARRAY[myPosInArray] = 0;
 		}
 		// The index is moved to the target cell now, before the tween runs. Later distance checks
 		// therefore already see the destination.
 		oldPosition = myPosInArray;
-		float num = ((Component)this).transform.position.x + distance;
+		float targetX = transform.position.x + distance;
 		// A horizontal move shifts the index one cell per unit of distance. For example, index 10
 		// moved by -3 becomes 7.
 		myPosInArray = (int)(myPosInArray + distance);
-		GameObject gameObject = ((Component)this).gameObject;
-		Boo.Lang.Hash val = new Boo.Lang.Hash();
-		((System.Collections.Hashtable)val).Add((object)"x", (object)num);
-		((System.Collections.Hashtable)val).Add((object)"time", (object)controller.speed);
-		((System.Collections.Hashtable)val).Add((object)"onComplete", (object)"MovingDone");
-		((System.Collections.Hashtable)val).Add((object)"easetype", (object)"easeOutBounce");
-		iTween.MoveTo(gameObject, (System.Collections.Hashtable)val);
+		iTween.MoveTo(gameObject, new Hashtable{{"x", targetX}, {"time", controller.speed}, {"onComplete", "MovingDone"}, {"easetype", "easeOutBounce"}});
 	}
 
 	public virtual void MoveToY(float distance)
 	{
 		controller.isMoving = true;
-		if (RuntimeServices.EqualityOperator(controller.OCCUPIEDARRAY[myPosInArray], 6))
+		if ((int)controller.OCCUPIEDARRAY[myPosInArray] == 6)
 		{
-			controller.OCCUPIEDARRAY[myPosInArray] = (object)5;
+			controller.OCCUPIEDARRAY[myPosInArray] = 5;
 		}
 		else
 		{
-			controller.OCCUPIEDARRAY[myPosInArray] = (object)0;
+			controller.OCCUPIEDARRAY[myPosInArray] = 0;
 		}
 		oldPosition = myPosInArray;
-		float num = ((Component)this).transform.position.y + distance;
+		float targetY = transform.position.y + distance;
 		// The grid is stored row by row, so one vertical step equals tilesHorizontal cells. For
 		// example, with 8 tiles per row, moving 2 up from index 10 gives 26.
 		myPosInArray = (int)(myPosInArray + distance * controller.tilesHorizontal);
-		GameObject gameObject = ((Component)this).gameObject;
-		Boo.Lang.Hash val = new Boo.Lang.Hash();
-		((System.Collections.Hashtable)val).Add((object)"y", (object)num);
-		((System.Collections.Hashtable)val).Add((object)"time", (object)controller.speed);
-		((System.Collections.Hashtable)val).Add((object)"onComplete", (object)"MovingDone");
-		((System.Collections.Hashtable)val).Add((object)"easetype", (object)"easeOutBounce");
-		iTween.MoveTo(gameObject, (System.Collections.Hashtable)val);
+		iTween.MoveTo(gameObject, new Hashtable{{"y", targetY}, {"time", controller.speed}, {"onComplete", "MovingDone"}, {"easetype", "easeOutBounce"}});
 	}
 
 	/// <summary>
@@ -106,32 +93,30 @@ public class bitBehavior : MonoBehaviour
 	/// </summary>
 	public virtual int GetMaxDistanceRight(Array arrayToCheck)
 	{
-		int num = 0;
-		int num2;
-		for (num2 = myPosInArray + 1; num2 < myPosInArray + controller.tilesHorizontal; num2++)
+		int distance = 0;
+		for (int cell = myPosInArray + 1; cell < myPosInArray + controller.tilesHorizontal; cell++)
 		{
-			if (!RuntimeServices.EqualityOperator(arrayToCheck[num2], 0) && !RuntimeServices.EqualityOperator(arrayToCheck[num2], 5))
+			if ((int)arrayToCheck[cell] != 0 && (int)arrayToCheck[cell] != 5)
 			{
-				return num;
+				return distance;
 			}
-			num++;
+			distance++;
 		}
-		return num;
+		return distance;
 	}
 
 	public virtual int GetMaxDistanceLeft(Array arrayToCheck)
 	{
-		int num = 0;
-		int num2;
-		for (num2 = myPosInArray - 1; num2 > myPosInArray - controller.tilesHorizontal; num2--)
+		int distance = 0;
+		for (int cell = myPosInArray - 1; cell > myPosInArray - controller.tilesHorizontal; cell--)
 		{
-			if (!RuntimeServices.EqualityOperator(arrayToCheck[num2], 0) && !RuntimeServices.EqualityOperator(arrayToCheck[num2], 5))
+			if ((int)arrayToCheck[cell] != 0 && (int)arrayToCheck[cell] != 5)
 			{
-				return num;
+				return distance;
 			}
-			num++;
+			distance++;
 		}
-		return num;
+		return distance;
 	}
 
 	/// <summary>
@@ -139,18 +124,18 @@ public class bitBehavior : MonoBehaviour
 	/// </summary>
 	public virtual int GetMaxDistanceDown(Array arrayToCheck)
 	{
-		int num = 0;
-		int num2 = myPosInArray - controller.tilesHorizontal;
-		while (num2 > 0)
+		int distance = 0;
+		int cell = myPosInArray - controller.tilesHorizontal;
+		while (cell > 0)
 		{
-			if (!RuntimeServices.EqualityOperator(arrayToCheck[num2], 0) && !RuntimeServices.EqualityOperator(arrayToCheck[num2], 5))
+			if ((int)arrayToCheck[cell] != 0 && (int)arrayToCheck[cell] != 5)
 			{
-				return num;
+				return distance;
 			}
-			num++;
-			num2 -= controller.tilesHorizontal;
+			distance++;
+			cell -= controller.tilesHorizontal;
 		}
-		return num;
+		return distance;
 	}
 
 	/// <summary>
@@ -158,18 +143,18 @@ public class bitBehavior : MonoBehaviour
 	/// </summary>
 	public virtual int GetMaxDistanceUp(Array arrayToCheck)
 	{
-		int num = 0;
-		int num2 = myPosInArray + controller.tilesHorizontal;
-		while (num2 < controller.totalTilesCount)
+		int distance = 0;
+		int cell = myPosInArray + controller.tilesHorizontal;
+		while (cell < controller.totalTilesCount)
 		{
-			if (!RuntimeServices.EqualityOperator(arrayToCheck[num2], 0) && !RuntimeServices.EqualityOperator(arrayToCheck[num2], 5))
+			if ((int)arrayToCheck[cell] != 0 && (int)arrayToCheck[cell] != 5)
 			{
-				return num;
+				return distance;
 			}
-			num++;
-			num2 += controller.tilesHorizontal;
+			distance++;
+			cell += controller.tilesHorizontal;
 		}
-		return num;
+		return distance;
 	}
 
 	public virtual void SetMyPositionInArray(int v)
@@ -182,45 +167,44 @@ public class bitBehavior : MonoBehaviour
 	/// </summary>
 	public virtual void SetColor(string newColor)
 	{
-		string text = newColor;
-		if (text == "Red")
+		if (newColor == "Red")
 		{
-			((Component)this).renderer.material = (Material)textureRed;
+			renderer.material = textureRed;
 			myColor = newColor;
 		}
-		else if (text == "Grey")
+		else if (newColor == "Grey")
 		{
-			((Component)this).renderer.material = (Material)textureGrey;
+			renderer.material = textureGrey;
 			myColor = newColor;
 		}
-		else if (text == "Green")
+		else if (newColor == "Green")
 		{
-			((Component)this).renderer.material = (Material)textureGreen;
+			renderer.material = textureGreen;
 			myColor = newColor;
 		}
-		else if (text == "Blue")
+		else if (newColor == "Blue")
 		{
-			((Component)this).renderer.material = (Material)textureBlue;
+			renderer.material = textureBlue;
 			myColor = newColor;
 		}
-		else if (text == "Darkgreen")
+		else if (newColor == "Darkgreen")
 		{
-			((Component)this).renderer.material = (Material)textureDarkgreen;
+			renderer.material = textureDarkgreen;
 			myColor = newColor;
 		}
-		else if (text == "Purple")
+		else if (newColor == "Purple")
 		{
-			((Component)this).renderer.material = (Material)texturePurple;
+			renderer.material = texturePurple;
 			myColor = newColor;
 		}
-		else if (text == "Orange")
+		else if (newColor == "Orange")
 		{
-			((Component)this).renderer.material = (Material)textureOrange;
+			renderer.material = textureOrange;
 			myColor = newColor;
 		}
-		else if (text == "Darkblue")
+		else if (newColor == "Darkblue")
 		{
-			((Component)this).renderer.material = (Material)textureDarkblue;
+			renderer.material = textureDarkblue;
 			myColor = newColor;
 		}
 	}

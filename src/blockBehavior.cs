@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Boo.Lang.Runtime;
 using UnityScript.Lang;
 using UnityEngine;
 using Array = UnityScript.Lang.Array;
@@ -34,7 +33,7 @@ public class blockBehavior : MonoBehaviour
 
 	public virtual void Start()
 	{
-		controller = (mainGame)(object)GameObject.Find("mainGame").GetComponent(typeof(mainGame));
+		controller = (mainGame)GameObject.Find("mainGame").GetComponent(typeof(mainGame));
 	}
 
 	/// <summary>
@@ -42,88 +41,52 @@ public class blockBehavior : MonoBehaviour
 	/// </summary>
 	public virtual void MoveRight()
 	{
-		int num = RuntimeServices.UnboxInt32(DistanceToBeMoved("Right"));
-		if (num > 0)
+		int distance = (int)DistanceToBeMoved("Right");
+		if (distance > 0)
 		{
-			IEnumerator enumerator = UnityRuntimeServices.GetEnumerator(theChildren);
-			while (enumerator.MoveNext())
+			foreach (GameObject child in theChildren)
 			{
-				object current = enumerator.Current;
-				if (!(current is GameObject))
-				{
-					current = RuntimeServices.Coerce(current, typeof(GameObject));
-				}
-				GameObject gameObject = (GameObject)current;
-				bitBehavior bitBehavior2 = null;
-				bitBehavior2 = (bitBehavior)(object)gameObject.GetComponent(typeof(bitBehavior));
-				UnityRuntimeServices.Update(enumerator, gameObject);
-				bitBehavior2.MoveToX((float)num);
+				bitBehavior bit = (bitBehavior)child.GetComponent(typeof(bitBehavior));
+				bit.MoveToX(distance);
 			}
 		}
 	}
 
 	public virtual void MoveLeft()
 	{
-		int num = RuntimeServices.UnboxInt32(DistanceToBeMoved("Left"));
-		if (num > 0)
+		int distance = (int)DistanceToBeMoved("Left");
+		if (distance > 0)
 		{
-			IEnumerator enumerator = UnityRuntimeServices.GetEnumerator(theChildren);
-			while (enumerator.MoveNext())
+			foreach (GameObject child in theChildren)
 			{
-				object current = enumerator.Current;
-				if (!(current is GameObject))
-				{
-					current = RuntimeServices.Coerce(current, typeof(GameObject));
-				}
-				GameObject gameObject = (GameObject)current;
-				bitBehavior bitBehavior2 = null;
-				bitBehavior2 = (bitBehavior)(object)gameObject.GetComponent(typeof(bitBehavior));
-				UnityRuntimeServices.Update(enumerator, gameObject);
-				bitBehavior2.MoveToX((float)(-num));
+				bitBehavior bit = (bitBehavior)child.GetComponent(typeof(bitBehavior));
+				bit.MoveToX(-distance);
 			}
 		}
 	}
 
 	public virtual void MoveUp()
 	{
-		int num = RuntimeServices.UnboxInt32(DistanceToBeMoved("Up"));
-		if (num > 0)
+		int distance = (int)DistanceToBeMoved("Up");
+		if (distance > 0)
 		{
-			IEnumerator enumerator = UnityRuntimeServices.GetEnumerator(theChildren);
-			while (enumerator.MoveNext())
+			foreach (GameObject child in theChildren)
 			{
-				object current = enumerator.Current;
-				if (!(current is GameObject))
-				{
-					current = RuntimeServices.Coerce(current, typeof(GameObject));
-				}
-				GameObject gameObject = (GameObject)current;
-				bitBehavior bitBehavior2 = null;
-				bitBehavior2 = (bitBehavior)(object)gameObject.GetComponent(typeof(bitBehavior));
-				UnityRuntimeServices.Update(enumerator, gameObject);
-				bitBehavior2.MoveToY((float)num);
+				bitBehavior bit = (bitBehavior)child.GetComponent(typeof(bitBehavior));
+				bit.MoveToY(distance);
 			}
 		}
 	}
 
 	public virtual void MoveDown()
 	{
-		int num = RuntimeServices.UnboxInt32(DistanceToBeMoved("Down"));
-		if (num > 0)
+		int distance = (int)DistanceToBeMoved("Down");
+		if (distance > 0)
 		{
-			IEnumerator enumerator = UnityRuntimeServices.GetEnumerator(theChildren);
-			while (enumerator.MoveNext())
+			foreach (GameObject child in theChildren)
 			{
-				object current = enumerator.Current;
-				if (!(current is GameObject))
-				{
-					current = RuntimeServices.Coerce(current, typeof(GameObject));
-				}
-				GameObject gameObject = (GameObject)current;
-				bitBehavior bitBehavior2 = null;
-				bitBehavior2 = (bitBehavior)(object)gameObject.GetComponent(typeof(bitBehavior));
-				UnityRuntimeServices.Update(enumerator, gameObject);
-				bitBehavior2.MoveToY((float)(-num));
+				bitBehavior bit = (bitBehavior)child.GetComponent(typeof(bitBehavior));
+				bit.MoveToY(-distance);
 			}
 		}
 	}
@@ -135,17 +98,14 @@ public class blockBehavior : MonoBehaviour
 	/// </summary>
 	public virtual void AddNewPositions(int newPos)
 	{
-		arrayWithNewPositions.Push((object)newPos);
+		arrayWithNewPositions.Push(newPos);
 		if (arrayWithNewPositions.length > 3)
 		{
-			IEnumerator enumerator = UnityRuntimeServices.GetEnumerator(arrayWithNewPositions);
-			while (enumerator.MoveNext())
+			foreach (object newPosition in arrayWithNewPositions)
 			{
-				object current = enumerator.Current;
-				controller.SettingToOne(RuntimeServices.UnboxInt32(current));
-				UnityRuntimeServices.Update(enumerator, current);
+				controller.SettingToOne((int)newPosition);
 			}
-			((System.Collections.CollectionBase)arrayWithNewPositions).Clear();
+			arrayWithNewPositions.Clear();
 		}
 		controller.OkayToAdd = true;
 		controller.isMoving = false;
@@ -156,76 +116,66 @@ public class blockBehavior : MonoBehaviour
 	/// </summary>
 	public virtual object DistanceToBeMoved(string bitDir)
 	{
-		((System.Collections.CollectionBase)arrayWithoutThisBits).Clear();
-		int num = 0;
-		while (num < controller.OCCUPIEDARRAY.length)
+		arrayWithoutThisBits.Clear();
+		int cell = 0;
+		while (cell < controller.OCCUPIEDARRAY.length)
 		{
 			// This copies the grid rather than changing it. The block's own cells are then cleared
 			// in the copy, so its tiles do not block one another.
-			arrayWithoutThisBits.Push(controller.OCCUPIEDARRAY[num]);
-			num++;
+			arrayWithoutThisBits.Push(controller.OCCUPIEDARRAY[cell]);
+			cell++;
 		}
 		Component[] componentsInChildren = GetComponentsInChildren(typeof(bitBehavior));
-		Component[] array = componentsInChildren;
-		int i = 0;
-		for (int length = ((System.Array)array).Length; i < length; i++)
+		foreach (bitBehavior bit in componentsInChildren)
 		{
-			arrayWithoutThisBits[((bitBehavior)(object)array[i]).myPosInArray] = (object)0;
+			arrayWithoutThisBits[bit.myPosInArray] = 0;
 		}
-		((System.Collections.CollectionBase)allDistances).Clear();
-		object obj;
+		allDistances.Clear();
+		object distance;
 		if (bitDir == "Left")
 		{
-			Component[] array2 = componentsInChildren;
-			int j = 0;
-			for (int length2 = ((System.Array)array2).Length; j < length2; j++)
+			foreach (bitBehavior bit in componentsInChildren)
 			{
-				maxDistance = ((bitBehavior)(object)array2[j]).GetMaxDistanceLeft(arrayWithoutThisBits);
-				allDistances.Push((object)maxDistance);
+				maxDistance = bit.GetMaxDistanceLeft(arrayWithoutThisBits);
+				allDistances.Push(maxDistance);
 			}
 			// The block can only travel as far as its most restricted tile, so the smallest
 			// distance is used. For example, if the tiles report 3, 1, 2 and 4, the block moves 1.
-			obj = GettingLowestValue(allDistances);
+			distance = GettingLowestValue(allDistances);
 		}
 		else if (bitDir == "Right")
 		{
-			Component[] array3 = componentsInChildren;
-			int k = 0;
-			for (int length3 = ((System.Array)array3).Length; k < length3; k++)
+			foreach (bitBehavior bit in componentsInChildren)
 			{
-				maxDistance = ((bitBehavior)(object)array3[k]).GetMaxDistanceRight(arrayWithoutThisBits);
-				allDistances.Push((object)maxDistance);
+				maxDistance = bit.GetMaxDistanceRight(arrayWithoutThisBits);
+				allDistances.Push(maxDistance);
 			}
-			obj = GettingLowestValue(allDistances);
+			distance = GettingLowestValue(allDistances);
 		}
 		else if (bitDir == "Down")
 		{
-			Component[] array4 = componentsInChildren;
-			int l = 0;
-			for (int length4 = ((System.Array)array4).Length; l < length4; l++)
+			foreach (bitBehavior bit in componentsInChildren)
 			{
-				maxDistance = ((bitBehavior)(object)array4[l]).GetMaxDistanceDown(arrayWithoutThisBits);
-				allDistances.Push((object)maxDistance);
+				maxDistance = bit.GetMaxDistanceDown(arrayWithoutThisBits);
+				allDistances.Push(maxDistance);
 			}
-			obj = GettingLowestValue(allDistances);
+			distance = GettingLowestValue(allDistances);
 		}
 		else if (bitDir == "Up")
 		{
-			Component[] array5 = componentsInChildren;
-			int m = 0;
-			for (int length5 = ((System.Array)array5).Length; m < length5; m++)
+			foreach (bitBehavior bit in componentsInChildren)
 			{
-				maxDistance = ((bitBehavior)(object)array5[m]).GetMaxDistanceUp(arrayWithoutThisBits);
-				allDistances.Push((object)maxDistance);
+				maxDistance = bit.GetMaxDistanceUp(arrayWithoutThisBits);
+				allDistances.Push(maxDistance);
 			}
-			obj = GettingLowestValue(allDistances);
+			distance = GettingLowestValue(allDistances);
 		}
 		else
 		{
 			// An unknown direction gives 0, so the block does not move.
-			obj = (object)0;
+			distance = 0;
 		}
-		return obj;
+		return distance;
 	}
 
 	/// <summary>
@@ -233,17 +183,17 @@ public class blockBehavior : MonoBehaviour
 	/// </summary>
 	public virtual object GettingLowestValue(Array myArray)
 	{
-		object obj;
+		object lowest;
 		if (myArray.length == 0)
 		{
-			obj = 0;
+			lowest = 0;
 		}
 		else
 		{
 			myArray.Sort();
-			obj = myArray[0];
+			lowest = myArray[0];
 		}
-		return obj;
+		return lowest;
 	}
 
 	public virtual void Main()

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Boo.Lang.Runtime;
 using UnityScript.Lang;
 using UnityEngine;
 
@@ -23,7 +22,7 @@ public class buttonBehavior : MonoBehaviour
 
 	public virtual void Start()
 	{
-		controller = (mainGame)(object)GameObject.Find("mainGame").GetComponent(typeof(mainGame));
+		controller = (mainGame)GameObject.Find("mainGame").GetComponent(typeof(mainGame));
 		adding = false;
 	}
 
@@ -39,11 +38,11 @@ public class buttonBehavior : MonoBehaviour
 			{
 				return;
 			}
-			((Component)this).guiTexture.color = OverColor;
+			guiTexture.color = OverColor;
 			adding = true;
 			if (controller.SOUNDON)
 			{
-				((Component)this).audio.PlayOneShot(clickSound);
+				audio.PlayOneShot(clickSound);
 			}
 			controller.PauseMenuButtonClicked(buttonType);
 			StartCoroutine_Auto(ResetMe());
@@ -54,7 +53,7 @@ public class buttonBehavior : MonoBehaviour
 	{
 		if (Application.isEditor)
 		{
-			((Component)this).guiTexture.color = NormColor;
+			guiTexture.color = NormColor;
 		}
 	}
 
@@ -64,13 +63,13 @@ public class buttonBehavior : MonoBehaviour
 		// button once.
 		if (Input.touchCount > 0)
 		{
-			Touch val = Input.touches[0];
-			if (val.phase == TouchPhase.Began && ((GUIElement)((Component)this).guiTexture).HitTest((Vector3)((Touch)val).position))
+			Touch touch = Input.touches[0];
+			if (touch.phase == TouchPhase.Began && guiTexture.HitTest(touch.position))
 			{
 				controller.PauseMenuButtonClicked(buttonType);
 				if (controller.SOUNDON)
 				{
-					((Component)this).audio.PlayOneShot(clickSound);
+					audio.PlayOneShot(clickSound);
 				}
 			}
 		}
@@ -78,7 +77,7 @@ public class buttonBehavior : MonoBehaviour
 
 	public virtual IEnumerator ResetMe()
 	{
-		yield return (object)new WaitForSeconds((float)1.2);
+		yield return new WaitForSeconds(1.2f);
 		adding = false;
 	}
 

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityScript.Lang;
 using UnityEngine;
 
@@ -11,12 +10,12 @@ public class camAnimation : MonoBehaviour
 
 	public virtual void Start()
 	{
-		((Component)this).transform.position = start.position;
+		transform.position = start.position;
 	}
 
 	public virtual void Reset()
 	{
-		((Component)this).transform.position = start.position;
+		transform.position = start.position;
 	}
 
 	/// <summary>
@@ -25,7 +24,7 @@ public class camAnimation : MonoBehaviour
 	/// </summary>
 	public virtual void Update()
 	{
-		((Component)this).transform.position = Vector3.Lerp(start.position, end.position, Time.time / (float)3);
+		transform.position = Vector3.Lerp(start.position, end.position, Time.time / 3f);
 	}
 
 	public virtual void Main()

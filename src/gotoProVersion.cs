@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityScript.Lang;
 using UnityEngine;
 
@@ -15,7 +14,7 @@ public class gotoProVersion : MonoBehaviour
 
 	public virtual void Awake()
 	{
-		controller = (mainGame)(object)GameObject.Find("mainGame").GetComponent(typeof(mainGame));
+		controller = (mainGame)GameObject.Find("mainGame").GetComponent(typeof(mainGame));
 	}
 
 	public virtual void Update()
@@ -24,13 +23,13 @@ public class gotoProVersion : MonoBehaviour
 		{
 			if (Input.touchCount > 0)
 			{
-				Touch val = Input.touches[0];
-				if (val.phase == TouchPhase.Began && ((GUIElement)((Component)this).guiTexture).HitTest((Vector3)((Touch)val).position))
+				Touch touch = Input.touches[0];
+				if (touch.phase == TouchPhase.Began && guiTexture.HitTest(touch.position))
 				{
 					Application.OpenURL("https://play.google.com/store/apps/details?id=com.example.smartscrollpro");
 					if (controller.SOUNDON)
 					{
-						((Component)this).audio.PlayOneShot(clickSound);
+						audio.PlayOneShot(clickSound);
 					}
 				}
 			}

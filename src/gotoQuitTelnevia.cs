@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityScript.Lang;
 using UnityEngine;
 
@@ -12,15 +11,15 @@ public class gotoQuitTelnevia : MonoBehaviour
 
 	public virtual void Awake()
 	{
-		controller = (mainGame)(object)GameObject.Find("mainGame").GetComponent(typeof(mainGame));
+		controller = (mainGame)GameObject.Find("mainGame").GetComponent(typeof(mainGame));
 	}
 
 	public virtual void Update()
 	{
 		if (Input.touchCount > 0)
 		{
-			Touch val = Input.touches[0];
-			if (val.phase == TouchPhase.Began && ((GUIElement)((Component)this).guiTexture).HitTest((Vector3)((Touch)val).position))
+			Touch touch = Input.touches[0];
+			if (touch.phase == TouchPhase.Began && guiTexture.HitTest(touch.position))
 			{
 				// Both branches quit. Outside the full version, the developer page is opened
 				// first.
@@ -41,7 +40,7 @@ public class gotoQuitTelnevia : MonoBehaviour
 	{
 		if (controller.SOUNDON)
 		{
-			((Component)this).audio.PlayOneShot(clickSound);
+			audio.PlayOneShot(clickSound);
 		}
 		Application.Quit();
 	}

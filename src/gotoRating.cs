@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityScript.Lang;
 using UnityEngine;
 
@@ -12,15 +11,15 @@ public class gotoRating : MonoBehaviour
 
 	public virtual void Awake()
 	{
-		controller = (mainGame)(object)GameObject.Find("mainGame").GetComponent(typeof(mainGame));
+		controller = (mainGame)GameObject.Find("mainGame").GetComponent(typeof(mainGame));
 	}
 
 	public virtual void Update()
 	{
 		if (Input.touchCount > 0)
 		{
-			Touch val = Input.touches[0];
-			if (val.phase == TouchPhase.Began && ((GUIElement)((Component)this).guiTexture).HitTest((Vector3)((Touch)val).position))
+			Touch touch = Input.touches[0];
+			if (touch.phase == TouchPhase.Began && guiTexture.HitTest(touch.position))
 			{
 				// The store page for whichever edition is running is opened for rating.
 				if (controller.FullVersion)
@@ -33,7 +32,7 @@ public class gotoRating : MonoBehaviour
 				}
 				if (controller.SOUNDON)
 				{
-					((Component)this).audio.PlayOneShot(clickSound);
+					audio.PlayOneShot(clickSound);
 				}
 			}
 		}

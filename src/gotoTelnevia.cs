@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityScript.Lang;
 using UnityEngine;
 
@@ -15,20 +14,20 @@ public class gotoTelnevia : MonoBehaviour
 
 	public virtual void Awake()
 	{
-		controller = (mainGame)(object)GameObject.Find("mainGame").GetComponent(typeof(mainGame));
+		controller = (mainGame)GameObject.Find("mainGame").GetComponent(typeof(mainGame));
 	}
 
 	public virtual void Update()
 	{
 		if (Input.touchCount > 0)
 		{
-			Touch val = Input.touches[0];
-			if (val.phase == TouchPhase.Began && ((GUIElement)((Component)this).guiTexture).HitTest((Vector3)((Touch)val).position))
+			Touch touch = Input.touches[0];
+			if (touch.phase == TouchPhase.Began && guiTexture.HitTest(touch.position))
 			{
 				Application.OpenURL("https://play.google.com/store/apps/developer?id=Example+Games");
 				if (controller.SOUNDON)
 				{
-					((Component)this).audio.PlayOneShot(clickSound);
+					audio.PlayOneShot(clickSound);
 				}
 			}
 		}

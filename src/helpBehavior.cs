@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityScript.Lang;
 using UnityEngine;
 
@@ -10,7 +9,7 @@ public class helpBehavior : MonoBehaviour
 
 	public virtual void Start()
 	{
-		controller = (mainGame)(object)GameObject.Find("mainGame").GetComponent(typeof(mainGame));
+		controller = (mainGame)GameObject.Find("mainGame").GetComponent(typeof(mainGame));
 	}
 
 	/// <summary>
@@ -18,7 +17,7 @@ public class helpBehavior : MonoBehaviour
 	/// </summary>
 	public virtual void HelpRemoved()
 	{
-		Destroy((UnityEngine.Object)((Component)this).gameObject);
+		Destroy(gameObject);
 		controller.PlaySolution2();
 	}
 

@@ -1,5 +1,5 @@
 // Stand-in for the UnityScript.Lang runtime: the JavaScript-like Array that the scripts keep their
-// lists in, and the enumeration helpers that the decompiled loops call.
+// lists in.
 using System.Collections;
 
 namespace UnityScript.Lang
@@ -50,19 +50,6 @@ namespace UnityScript.Lang
 		public override string ToString()
 		{
 			return string.Join(",", (object[])InnerList.ToArray());
-		}
-	}
-
-	public static class UnityRuntimeServices
-	{
-		public static IEnumerator GetEnumerator(object collection)
-		{
-			return ((IEnumerable)collection).GetEnumerator();
-		}
-
-		/// <summary>Writes a changed loop value back; the scripts only change reference types, so nothing is written.</summary>
-		public static void Update(IEnumerator enumerator, object newValue)
-		{
 		}
 	}
 }
