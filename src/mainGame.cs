@@ -87,11 +87,10 @@ public class mainGame : MonoBehaviour
 
     /// <summary>
     /// The level cap depends on the edition. Sound defaults to on when nothing is stored. The
-    /// screen never sleeps (timeout -1). The game opens on the pause menu.
+    /// screen never sleeps. The game opens on the pause menu.
     /// </summary>
     public virtual void Start ()
     {
-        var timeout = -1;
         if (FullVersion) {
             maxLevels = 202;
         } else {
@@ -117,7 +116,7 @@ public class mainGame : MonoBehaviour
             loadingLevel = PlayerPrefs.GetInt("ActiveLevel");
         }
         ShowPause ();
-        Screen.sleepTimeout = timeout;
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
         wordsStar3.Push ("Excellent!");
         wordsStar3.Push ("Outstanding!");
         wordsStar3.Push ("Brilliant!");
@@ -499,7 +498,6 @@ public class mainGame : MonoBehaviour
     /// </summary>
     public virtual void PauseMovingDone()
     {
-        Vector3 tempVector;
         var theWheel = GameObject.Find("Numbers");
         wheelBehavior = (numberWheelBehavior)theWheel.GetComponent(typeof(numberWheelBehavior));
         if (replaying) {
@@ -507,12 +505,8 @@ public class mainGame : MonoBehaviour
         }
         displayLevelNum();
         InitLevel();
-        tempVector = mainCamera.transform.position;
-        int newZ = -600;
-        mainCamera.transform.position = tempVector = new Vector3(mainCamera.transform.position.x, mainCamera.transform.position.y, newZ);
-        tempVector = mainCamera.transform.position;
-        float newY = 0;
-        mainCamera.transform.position = tempVector = new Vector3(mainCamera.transform.position.x, newY, mainCamera.transform.position.z);
+        mainCamera.transform.position = new Vector3(mainCamera.transform.position.x, mainCamera.transform.position.y, -600);
+        mainCamera.transform.position = new Vector3(mainCamera.transform.position.x, 0, mainCamera.transform.position.z);
         GUIcounter.text = "LOADING...";
     }
 
@@ -534,33 +528,26 @@ public class mainGame : MonoBehaviour
     /// </summary>
     public virtual void PlaceTheCamera()
     {
-        Vector3 tempVector;
         if (FullVersion) {
             if (mainCamera.camera.aspect < .6f) {
-                int newY = 0;
-                mainCamera.transform.position = tempVector = new Vector3(mainCamera.transform.position.x, newY, mainCamera.transform.position.z);
+                mainCamera.transform.position = new Vector3(mainCamera.transform.position.x, 0, mainCamera.transform.position.z);
                 iTween.MoveTo(mainCamera, new Hashtable{{"z", -33}, {"time",1.3f}, {"ignoretimescale",true},{"easetype","easeOutExpo"} });	
             }else if (mainCamera.camera.aspect > .7f) {
-                int newY = 0;
-                mainCamera.transform.position = tempVector = new Vector3(mainCamera.transform.position.x, newY, mainCamera.transform.position.z);
+                mainCamera.transform.position = new Vector3(mainCamera.transform.position.x, 0, mainCamera.transform.position.z);
                 iTween.MoveTo(mainCamera, new Hashtable{{"z", -26}, {"time",1.3f}, {"ignoretimescale",true},{"easetype","easeOutExpo"} });	
             }else{
-                int newY = 0;
-                mainCamera.transform.position = tempVector = new Vector3(mainCamera.transform.position.x, newY, mainCamera.transform.position.z);
+                mainCamera.transform.position = new Vector3(mainCamera.transform.position.x, 0, mainCamera.transform.position.z);
                 iTween.MoveTo(mainCamera, new Hashtable{{"z", -26}, {"time",1.3f}, {"ignoretimescale",true},{"easetype","easeOutExpo"} });	
             }
         }else{
             if (mainCamera.camera.aspect < .6f) {
-                float newY = -0.5f;
-                mainCamera.transform.position = tempVector = new Vector3(mainCamera.transform.position.x, newY, mainCamera.transform.position.z);
+                mainCamera.transform.position = new Vector3(mainCamera.transform.position.x, -0.5f, mainCamera.transform.position.z);
                 iTween.MoveTo(mainCamera, new Hashtable{{"z", -33}, {"time",1.3f}, {"ignoretimescale",true},{"easetype","easeOutExpo"} });	
             }else if (mainCamera.camera.aspect > .7f) {
-                float newY = -0.5f;
-                mainCamera.transform.position = tempVector = new Vector3(mainCamera.transform.position.x, newY, mainCamera.transform.position.z);
+                mainCamera.transform.position = new Vector3(mainCamera.transform.position.x, -0.5f, mainCamera.transform.position.z);
                 iTween.MoveTo(mainCamera, new Hashtable{{"z", -28}, {"time",1.3f}, {"ignoretimescale",true},{"easetype","easeOutExpo"} });	
             }else{
-                float newY = -0.9f;
-                mainCamera.transform.position = tempVector = new Vector3(mainCamera.transform.position.x, newY, mainCamera.transform.position.z);
+                mainCamera.transform.position = new Vector3(mainCamera.transform.position.x, -0.9f, mainCamera.transform.position.z);
                 iTween.MoveTo(mainCamera, new Hashtable{{"z", -28}, {"time",1.3f}, {"ignoretimescale",true},{"easetype","easeOutExpo"} });	
             }
         }
@@ -632,9 +619,9 @@ public class mainGame : MonoBehaviour
             var bh = (bitBehavior)gObject.GetComponent(typeof(bitBehavior));
             // targetBlock is 0 when nothing was hit. Cell 0 is a frame corner with no bit, so no
             // block matches then.
-            if (bh.myPosInArray == this.targetBlock){
-                var targetBlock = bh.transform.parent.gameObject;
-                var blockScript = (blockBehavior)targetBlock.GetComponent(typeof(blockBehavior));
+            if (bh.myPosInArray == targetBlock){
+                var theBlock = bh.transform.parent.gameObject;
+                var blockScript = (blockBehavior)theBlock.GetComponent(typeof(blockBehavior));
                 switch (targetDirection) {
                 case "Right":
                     blockScript.MoveRight();
@@ -859,7 +846,7 @@ public class mainGame : MonoBehaviour
         // Range(int, int) excludes the upper bound, so types 0..17 are drawn; type 18 can appear
         // only through saved levels.
         int whichBlock = UnityEngine.Random.Range(0, 18);
-        int blockPosition = default(int);
+        int blockPosition;
         if (clostToBlackHole == true) {
             if (blackHoleUp == true) {
                 UnityEngine.Random.seed = mySeed * seedCounter + 12;
@@ -888,47 +875,46 @@ public class mainGame : MonoBehaviour
     /// +tilesHorizontal is one row up. For example, type 0 is a 2 x 2 square: 0, 1, 14, 15. Types
     /// outside 0..18 create nothing.
     /// </summary>
-    public virtual void CreateBlocks(int b, int blockPosition)
+    public virtual void CreateBlocks(int blockType, int blockPosition)
     {
-        var blockType = b;
         if (blockType == 0) {
-            CreateBlock(blockPosition, 0, 1, tilesHorizontal, tilesHorizontal + 1, "Darkgreen", b);
+            CreateBlock(blockPosition, 0, 1, tilesHorizontal, tilesHorizontal + 1, "Darkgreen", blockType);
         } else if (blockType == 1) {
-            CreateBlock(blockPosition, 0, 1, 2, 3, "Blue", b);
+            CreateBlock(blockPosition, 0, 1, 2, 3, "Blue", blockType);
         } else if (blockType == 2) {
-            CreateBlock(blockPosition, 0, tilesHorizontal, 2 * tilesHorizontal, 3 * tilesHorizontal, "Blue", b);
+            CreateBlock(blockPosition, 0, tilesHorizontal, 2 * tilesHorizontal, 3 * tilesHorizontal, "Blue", blockType);
         } else if (blockType == 3) {
-            CreateBlock(blockPosition, 0, 1, 2, tilesHorizontal + 1, "Purple", b);
+            CreateBlock(blockPosition, 0, 1, 2, tilesHorizontal + 1, "Purple", blockType);
         } else if (blockType == 4) {
-            CreateBlock(blockPosition, 0, tilesHorizontal, 2 * tilesHorizontal, tilesHorizontal + 1, "Purple", b);
+            CreateBlock(blockPosition, 0, tilesHorizontal, 2 * tilesHorizontal, tilesHorizontal + 1, "Purple", blockType);
         } else if (blockType == 5) {
-            CreateBlock(blockPosition, 1, tilesHorizontal, tilesHorizontal + 1, tilesHorizontal + 2, "Purple", b);
+            CreateBlock(blockPosition, 1, tilesHorizontal, tilesHorizontal + 1, tilesHorizontal + 2, "Purple", blockType);
         } else if (blockType == 6) {
-            CreateBlock(blockPosition, 1, tilesHorizontal, tilesHorizontal + 1, tilesHorizontal * 2 + 1, "Purple", b);
+            CreateBlock(blockPosition, 1, tilesHorizontal, tilesHorizontal + 1, tilesHorizontal * 2 + 1, "Purple", blockType);
         } else if (blockType == 7) {
-            CreateBlock(blockPosition, 0, 1, 2, tilesHorizontal, "Orange", b);
+            CreateBlock(blockPosition, 0, 1, 2, tilesHorizontal, "Orange", blockType);
         } else if (blockType == 8) {
-            CreateBlock(blockPosition, 0, tilesHorizontal, 2 * tilesHorizontal, tilesHorizontal * 2 + 1, "Orange", b);
+            CreateBlock(blockPosition, 0, tilesHorizontal, 2 * tilesHorizontal, tilesHorizontal * 2 + 1, "Orange", blockType);
         } else if (blockType == 9) {
-            CreateBlock(blockPosition, 2, tilesHorizontal, tilesHorizontal + 1, tilesHorizontal + 2, "Orange", b);
+            CreateBlock(blockPosition, 2, tilesHorizontal, tilesHorizontal + 1, tilesHorizontal + 2, "Orange", blockType);
         } else if (blockType == 10) {
-            CreateBlock(blockPosition, 0, 1, tilesHorizontal + 1, tilesHorizontal * 2 + 1, "Orange", b);
+            CreateBlock(blockPosition, 0, 1, tilesHorizontal + 1, tilesHorizontal * 2 + 1, "Orange", blockType);
         } else if (blockType == 11) {
-            CreateBlock(blockPosition, 0, 1, 2, tilesHorizontal + 2, "Red", b);
+            CreateBlock(blockPosition, 0, 1, 2, tilesHorizontal + 2, "Red", blockType);
         } else if (blockType == 12) {
-            CreateBlock(blockPosition, 0, 1, tilesHorizontal, tilesHorizontal * 2, "Red", b);
+            CreateBlock(blockPosition, 0, 1, tilesHorizontal, tilesHorizontal * 2, "Red", blockType);
         } else if (blockType == 13) {
-            CreateBlock(blockPosition, 0, tilesHorizontal, tilesHorizontal + 1, tilesHorizontal + 2, "Red", b);
+            CreateBlock(blockPosition, 0, tilesHorizontal, tilesHorizontal + 1, tilesHorizontal + 2, "Red", blockType);
         } else if (blockType == 14) {
-            CreateBlock(blockPosition, 1, tilesHorizontal + 1, tilesHorizontal * 2, tilesHorizontal * 2 + 1, "Red", b);
+            CreateBlock(blockPosition, 1, tilesHorizontal + 1, tilesHorizontal * 2, tilesHorizontal * 2 + 1, "Red", blockType);
         } else if (blockType == 15) {
-            CreateBlock(blockPosition, 1, 2, tilesHorizontal, tilesHorizontal + 1, "Green", b);
+            CreateBlock(blockPosition, 1, 2, tilesHorizontal, tilesHorizontal + 1, "Green", blockType);
         } else if (blockType == 16) {
-            CreateBlock(blockPosition, 0, tilesHorizontal, tilesHorizontal + 1, tilesHorizontal * 2 + 1, "Green", b);
+            CreateBlock(blockPosition, 0, tilesHorizontal, tilesHorizontal + 1, tilesHorizontal * 2 + 1, "Green", blockType);
         } else if (blockType == 17) {
-            CreateBlock(blockPosition, 0, 1, tilesHorizontal + 1, tilesHorizontal + 2, "Darkblue", b);
+            CreateBlock(blockPosition, 0, 1, tilesHorizontal + 1, tilesHorizontal + 2, "Darkblue", blockType);
         } else if (blockType == 18) {
-            CreateBlock(blockPosition, 1, tilesHorizontal, tilesHorizontal + 1, tilesHorizontal * 2, "Darkblue", b);
+            CreateBlock(blockPosition, 1, tilesHorizontal, tilesHorizontal + 1, tilesHorizontal * 2, "Darkblue", blockType);
         }
     }
 
@@ -971,7 +957,7 @@ public class mainGame : MonoBehaviour
         BITSARRAY.Push(bit3);
         BITSARRAY.Push(bit4);
         theBlock.transform.parent = this.transform;
-        BLOCKSARRAY.Push((object)theBlock);
+        BLOCKSARRAY.Push(theBlock);
         // Positions and types are recorded for level export only while a board is being
         // generated. LoadLevel assigns the saved arrays directly instead.
         if (creating) {
@@ -983,10 +969,8 @@ public class mainGame : MonoBehaviour
 
     public virtual GameObject CreateOneBit(int bitLocation, string newColor)
     {
-        GameObject theBit = null;
-        theBit = (GameObject)Instantiate(simpleBit, (Vector3)POSITIONSARRAY[bitLocation], Quaternion.identity);
-        bitBehavior theBitBehavior = null;
-        theBitBehavior = (bitBehavior)theBit.GetComponent(typeof(bitBehavior));
+        GameObject theBit = (GameObject)Instantiate(simpleBit, (Vector3)POSITIONSARRAY[bitLocation], Quaternion.identity);
+        bitBehavior theBitBehavior = (bitBehavior)theBit.GetComponent(typeof(bitBehavior));
         theBitBehavior.SetMyPositionInArray(bitLocation);
         // A bit marks its cell as occupied the moment it is created, so later fit checks and cube
         // moves see it as a wall.
@@ -997,8 +981,7 @@ public class mainGame : MonoBehaviour
 
     public virtual void AddToMainBlock(GameObject theBlock, GameObject bitToAdd)
     {
-        blockBehavior theBlockBehavior = null;
-        theBlockBehavior = (blockBehavior)theBlock.GetComponent(typeof(blockBehavior));
+        blockBehavior theBlockBehavior = (blockBehavior)theBlock.GetComponent(typeof(blockBehavior));
         theBlockBehavior.theChildren.Push(bitToAdd);
         bitToAdd.transform.parent = theBlock.transform;
     }
@@ -1184,8 +1167,8 @@ public class mainGame : MonoBehaviour
     public virtual void CreateTheGoldenCube()
     {
         int increment = 244;
-        bool foundTheSpot = true;
-        while (foundTheSpot) {
+        bool lookingForSpot = true;
+        while (lookingForSpot) {
             if (blackHoleUp == true) {
                 UnityEngine.Random.seed = increment + 10;
                 myPos = UnityEngine.Random.Range(tilesHorizontal,totalTilesCount/2);
@@ -1194,7 +1177,7 @@ public class mainGame : MonoBehaviour
                 myPos = UnityEngine.Random.Range(totalTilesCount/2,totalTilesCount- tilesHorizontal);
             }
             if ((int)OCCUPIEDARRAY[myPos] == 0) {
-                foundTheSpot = false;
+                lookingForSpot = false;
                 goldenCube = (GameObject)Instantiate(goldenCubePrefab, (Vector3)POSITIONSARRAY[myPos], Quaternion.identity);
                 OCCUPIEDARRAY[myPos] = 1;
                 goldenCubeStartPosition = myPos;
@@ -1214,9 +1197,9 @@ public class mainGame : MonoBehaviour
     }
 
     /// <summary>
-    /// Editor tool that shifts the hole one cell into a free neighbour. ±14 is one row. The new
-    /// position is kept in blackMoved, so the next RandomBoard keeps it. isMoving locks input for 1
-    /// s.
+    /// Editor tool that shifts the hole one cell into a free neighbour. ±tilesHorizontal is one
+    /// row. The new position is kept in blackMoved, so the next RandomBoard keeps it. isMoving locks
+    /// input for 1 s.
     /// </summary>
     public virtual IEnumerator MoveBlackHole(string dir)
     {
@@ -1236,17 +1219,17 @@ public class mainGame : MonoBehaviour
             ONELEVEL.Push(blackHolePosition);
             blackHole.transform.position = (Vector3)POSITIONSARRAY[blackHolePosition];
         }
-        if (dir == "up" && (int)OCCUPIEDARRAY[blackHolePosition + 14] == 0) {
+        if (dir == "up" && (int)OCCUPIEDARRAY[blackHolePosition + tilesHorizontal] == 0) {
             OCCUPIEDARRAY[blackHolePosition] = 0;
-            OCCUPIEDARRAY[blackHolePosition + 14] = 5;
-            blackHolePosition = blackHolePosition + 14;
+            OCCUPIEDARRAY[blackHolePosition + tilesHorizontal] = 5;
+            blackHolePosition = blackHolePosition + tilesHorizontal;
             ONELEVEL.Push(blackHolePosition);
             blackHole.transform.position = (Vector3)POSITIONSARRAY[blackHolePosition];
         }
-        if (dir == "down" && (int)OCCUPIEDARRAY[blackHolePosition - 14] == 0) {
+        if (dir == "down" && (int)OCCUPIEDARRAY[blackHolePosition - tilesHorizontal] == 0) {
             OCCUPIEDARRAY[blackHolePosition] = 0;
-            OCCUPIEDARRAY[blackHolePosition - 14] = 5;
-            blackHolePosition -= 14;
+            OCCUPIEDARRAY[blackHolePosition - tilesHorizontal] = 5;
+            blackHolePosition -= tilesHorizontal;
             ONELEVEL.Push(blackHolePosition);
             blackHole.transform.position = (Vector3)POSITIONSARRAY[blackHolePosition];
         }
@@ -1262,24 +1245,19 @@ public class mainGame : MonoBehaviour
     /// </summary>
     public virtual void CreateTheBlackHole(int saved)
     {
-        int theSpot = default(int);
-        Vector3 tempVector;
-        int target;
-        bool foundTheSpot;
+        int theSpot;
+        bool lookingForSpot;
         int increment;
-        int tempInt;
         if (saved > 0) {
             blackHolePosition = saved;
             blackHole = (GameObject)Instantiate(blackHolePrefab, (Vector3)POSITIONSARRAY[blackHolePosition], Quaternion.Euler(new Vector3(90, 0, 0)));
             OCCUPIEDARRAY[blackHolePosition] = 5;
-            tempInt = 1;
-            blackHole.transform.position = tempVector = new Vector3(blackHole.transform.position.x, blackHole.transform.position.y, tempInt);
+            blackHole.transform.position = new Vector3(blackHole.transform.position.x, blackHole.transform.position.y, 1);
             ONELEVEL.Push(blackHolePosition);
         }else{
-            theSpot = default(int);
-            foundTheSpot = true;
+            lookingForSpot = true;
             increment = 0;
-            while (foundTheSpot) {
+            while (lookingForSpot) {
                 if (blackHoleUp == true) {
                     UnityEngine.Random.seed = mySeed + increment;
                     theSpot = UnityEngine.Random.Range(totalTilesCount/2,totalTilesCount- (tilesHorizontal*2));
@@ -1287,16 +1265,14 @@ public class mainGame : MonoBehaviour
                     UnityEngine.Random.seed = mySeed + increment;
                     theSpot = UnityEngine.Random.Range(tilesHorizontal*2,totalTilesCount/2);
                 }
-                target = (int)OCCUPIEDARRAY[theSpot];
-                if (target == 0) {
+                if ((int)OCCUPIEDARRAY[theSpot] == 0) {
                     if ((int)OCCUPIEDARRAY[theSpot + 1] != 3) {
                         if ((int)OCCUPIEDARRAY[theSpot - 1] != 3) {
                             if ((int)OCCUPIEDARRAY[theSpot + 2] != 3) {
                                 if ((int)OCCUPIEDARRAY[theSpot - 2] != 3) {
-                                    foundTheSpot = false;
+                                    lookingForSpot = false;
                                     blackHole = (GameObject)Instantiate(blackHolePrefab, (Vector3)POSITIONSARRAY[theSpot], Quaternion.Euler(new Vector3(90, 0, 0)));
-                                    tempInt = 1;
-                                    blackHole.transform.position = tempVector = new Vector3(blackHole.transform.position.x, blackHole.transform.position.y, tempInt);
+                                    blackHole.transform.position = new Vector3(blackHole.transform.position.x, blackHole.transform.position.y, 1);
                                     OCCUPIEDARRAY[theSpot] = 5;
                                     blackHolePosition = theSpot;
                                     ONELEVEL.Push(blackHolePosition);
@@ -1316,20 +1292,18 @@ public class mainGame : MonoBehaviour
         blackHolePosition = p;
         blackHole = (GameObject)Instantiate(blackHolePrefab, (Vector3)POSITIONSARRAY[blackHolePosition], Quaternion.Euler(new Vector3(90, 0, 0)));
         OCCUPIEDARRAY[blackHolePosition] = 5;
-        Vector3 tempVector;
-        float tempInt = 1f;
-        blackHole.transform.position = tempVector = new Vector3(blackHole.transform.position.x, blackHole.transform.position.y, tempInt);
+        blackHole.transform.position = new Vector3(blackHole.transform.position.x, blackHole.transform.position.y, 1);
     }
 
     /// <summary>
     /// Keeps the hole code visible: a cell that held the hole becomes 6 instead of a plain 1.
     /// </summary>
-    public virtual void SettingToOne(int @where)
+    public virtual void SettingToOne(int cell)
     {
-        if ((int)OCCUPIEDARRAY[@where] == 5) {
-            OCCUPIEDARRAY[@where] = 6;
+        if ((int)OCCUPIEDARRAY[cell] == 5) {
+            OCCUPIEDARRAY[cell] = 6;
         }else{
-            OCCUPIEDARRAY[@where] = 1;
+            OCCUPIEDARRAY[cell] = 1;
         }
     }
 
@@ -1376,11 +1350,9 @@ public class mainGame : MonoBehaviour
                 if ((int)OCCUPIEDARRAY[ctr] == 3) {
                     GameObject theBit = (GameObject)Instantiate(bitFree, (Vector3)POSITIONSARRAY[ctr], Quaternion.identity);
                     float tweenTime = UnityEngine.Random.Range(1.5f, 3f);
-                    int tempInt = -20;
-                    Vector3 tempVector;
                     // Each frame bit starts at z = -20 and springs back to z = 0.5 over a random
                     // 1.5 to 3 seconds, so the frame assembles with a staggered effect.
-                    theBit.transform.position = tempVector = new Vector3(theBit.transform.position.x, theBit.transform.position.y, tempInt);
+                    theBit.transform.position = new Vector3(theBit.transform.position.x, theBit.transform.position.y, -20);
                     iTween.MoveTo(theBit, new Hashtable{{"z", 0.5f}, {"time",tweenTime}, {"onComplete", "FirstTweenDone"}, {"ignoretimescale",true}, {"easetype","easeOutElastic"} });
                     theBit.transform.parent = frameObject.transform;
                 }
