@@ -208,8 +208,4 @@ public class bitBehavior : MonoBehaviour
 			myColor = newColor;
 		}
 	}
-
-	public virtual void Main()
-	{
-	}
 }

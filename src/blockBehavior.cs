@@ -195,8 +195,4 @@ public class blockBehavior : MonoBehaviour
 		}
 		return lowest;
 	}
-
-	public virtual void Main()
-	{
-	}
 }

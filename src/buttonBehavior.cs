@@ -80,8 +80,4 @@ public class buttonBehavior : MonoBehaviour
 		yield return new WaitForSeconds(1.2f);
 		adding = false;
 	}
-
-	public virtual void Main()
-	{
-	}
 }

@@ -26,8 +26,4 @@ public class camAnimation : MonoBehaviour
 	{
 		transform.position = Vector3.Lerp(start.position, end.position, Time.time / 3f);
 	}
-
-	public virtual void Main()
-	{
-	}
 }

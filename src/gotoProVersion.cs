@@ -35,8 +35,4 @@ public class gotoProVersion : MonoBehaviour
 			}
 		}
 	}
-
-	public virtual void Main()
-	{
-	}
 }

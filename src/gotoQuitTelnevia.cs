@@ -44,8 +44,4 @@ public class gotoQuitTelnevia : MonoBehaviour
 		}
 		Application.Quit();
 	}
-
-	public virtual void Main()
-	{
-	}
 }

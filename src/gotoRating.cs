@@ -37,8 +37,4 @@ public class gotoRating : MonoBehaviour
 			}
 		}
 	}
-
-	public virtual void Main()
-	{
-	}
 }

@@ -32,8 +32,4 @@ public class gotoTelnevia : MonoBehaviour
 			}
 		}
 	}
-
-	public virtual void Main()
-	{
-	}
 }

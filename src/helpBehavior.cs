@@ -20,8 +20,4 @@ public class helpBehavior : MonoBehaviour
 		Destroy(gameObject);
 		controller.PlaySolution2();
 	}
-
-	public virtual void Main()
-	{
-	}
 }

@@ -1359,8 +1359,4 @@ public class mainGame : MonoBehaviour
             }
         }
     }
-
-    public virtual void Main()
-    {
-    }
 }
